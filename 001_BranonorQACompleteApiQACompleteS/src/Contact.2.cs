@@ -3,18 +3,9 @@ using System.Xml.Serialization;
 namespace Branonor.QACompleteApi.QACompleteSoapService
 {
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9037.0")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.pragmaticsw.com/")]
     public partial class Contact
     {
         private string companyField;
-        
-        private int contactIdField;
-        
-        private bool contactIdFieldSpecified;
         
         private int custom_01Field;
         
@@ -56,14 +47,6 @@ namespace Branonor.QACompleteApi.QACompleteSoapService
         
         private bool custom_10FieldSpecified;
         
-        private System.DateTime dateCreatedField;
-        
-        private bool dateCreatedFieldSpecified;
-        
-        private System.DateTime dateUpdatedField;
-        
-        private bool dateUpdatedFieldSpecified;
-        
         private string editUrlField;
         
         private string firstNameField;
@@ -92,8 +75,6 @@ namespace Branonor.QACompleteApi.QACompleteSoapService
         
         private bool projectIdFieldSpecified;
         
-        private string userNameField;
-        
         public string Company
         {
             get
@@ -103,31 +84,6 @@ namespace Branonor.QACompleteApi.QACompleteSoapService
             set
             {
                 this.companyField = value;
-            }
-        }
-        
-        public int ContactId
-        {
-            get
-            {
-                return this.contactIdField;
-            }
-            set
-            {
-                this.contactIdField = value;
-            }
-        }
-        
-        [XmlIgnore]
-        public bool ContactIdSpecified
-        {
-            get
-            {
-                return this.contactIdFieldSpecified;
-            }
-            set
-            {
-                this.contactIdFieldSpecified = value;
             }
         }
         
@@ -381,56 +337,6 @@ namespace Branonor.QACompleteApi.QACompleteSoapService
             }
         }
         
-        public System.DateTime DateCreated
-        {
-            get
-            {
-                return this.dateCreatedField;
-            }
-            set
-            {
-                this.dateCreatedField = value;
-            }
-        }
-        
-        [XmlIgnore]
-        public bool DateCreatedSpecified
-        {
-            get
-            {
-                return this.dateCreatedFieldSpecified;
-            }
-            set
-            {
-                this.dateCreatedFieldSpecified = value;
-            }
-        }
-        
-        public System.DateTime DateUpdated
-        {
-            get
-            {
-                return this.dateUpdatedField;
-            }
-            set
-            {
-                this.dateUpdatedField = value;
-            }
-        }
-        
-        [XmlIgnore]
-        public bool DateUpdatedSpecified
-        {
-            get
-            {
-                return this.dateUpdatedFieldSpecified;
-            }
-            set
-            {
-                this.dateUpdatedFieldSpecified = value;
-            }
-        }
-        
         public string EditUrl
         {
             get
@@ -601,18 +507,6 @@ namespace Branonor.QACompleteApi.QACompleteSoapService
             set
             {
                 this.projectIdFieldSpecified = value;
-            }
-        }
-        
-        public string UserName
-        {
-            get
-            {
-                return this.userNameField;
-            }
-            set
-            {
-                this.userNameField = value;
             }
         }
     }

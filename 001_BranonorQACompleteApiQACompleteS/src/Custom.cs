@@ -21,7 +21,7 @@ namespace Branonor.QACompleteApi.QACompleteSoapService {
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(FunctionalSpec))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(Contact))]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.pragmaticsw.com/")]
-    public class Custom {
+    public partial class Custom {
         
         private string customFieldName1Field;
         

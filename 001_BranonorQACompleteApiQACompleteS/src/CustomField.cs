@@ -20,6 +20,10 @@ namespace Branonor.QACompleteApi.QACompleteSoapService
         
         private bool fieldIdFieldSpecified;
         
+        private string fieldNameField;
+        
+        private string fieldTypeField;
+        
         private int fieldTypeIdField;
         
         private bool fieldTypeIdFieldSpecified;
@@ -115,6 +119,30 @@ namespace Branonor.QACompleteApi.QACompleteSoapService
             set
             {
                 this.fieldIdFieldSpecified = value;
+            }
+        }
+        
+        public string FieldName
+        {
+            get
+            {
+                return this.fieldNameField;
+            }
+            set
+            {
+                this.fieldNameField = value;
+            }
+        }
+        
+        public string FieldType
+        {
+            get
+            {
+                return this.fieldTypeField;
+            }
+            set
+            {
+                this.fieldTypeField = value;
             }
         }
         

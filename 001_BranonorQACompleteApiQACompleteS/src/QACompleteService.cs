@@ -1312,7 +1312,6 @@ namespace Branonor.QACompleteApi.QACompleteSoapService
 
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3761.0")]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
     public delegate void Audits_LoadElevatedCompletedEventHandler(object sender, Audits_LoadElevatedCompletedEventArgs e);
 
     /// <remarks/>
@@ -1337,7 +1336,6 @@ namespace Branonor.QACompleteApi.QACompleteSoapService
 
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3761.0")]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
     public delegate void Contacts_LoadCompletedEventHandler(object sender, Contacts_LoadCompletedEventArgs e);
 
     /// <remarks/>
@@ -1362,7 +1360,6 @@ namespace Branonor.QACompleteApi.QACompleteSoapService
 
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3761.0")]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
     public delegate void Contacts_AddCompletedEventHandler(object sender, Contacts_AddCompletedEventArgs e);
 
     /// <remarks/>
@@ -1394,7 +1391,6 @@ namespace Branonor.QACompleteApi.QACompleteSoapService
 
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3761.0")]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
     public delegate void Contacts_LoadByCriteriaCompletedEventHandler(object sender, Contacts_LoadByCriteriaCompletedEventArgs e);
 
     /// <remarks/>
@@ -1419,7 +1415,6 @@ namespace Branonor.QACompleteApi.QACompleteSoapService
 
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3761.0")]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
     public delegate void CustomFields_LoadCompletedEventHandler(object sender, CustomFields_LoadCompletedEventArgs e);
 
     /// <remarks/>
@@ -1444,7 +1439,6 @@ namespace Branonor.QACompleteApi.QACompleteSoapService
 
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3761.0")]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
     public delegate void CustomFields_AddCompletedEventHandler(object sender, CustomFields_AddCompletedEventArgs e);
 
     /// <remarks/>
@@ -1476,7 +1470,6 @@ namespace Branonor.QACompleteApi.QACompleteSoapService
 
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3761.0")]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
     public delegate void CustomFields_AddLookUpCompletedEventHandler(object sender, CustomFields_AddLookUpCompletedEventArgs e);
 
     /// <remarks/>
@@ -1508,7 +1501,6 @@ namespace Branonor.QACompleteApi.QACompleteSoapService
 
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3761.0")]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
     public delegate void Bugs_GetStatusesCompletedEventHandler(object sender, Bugs_GetStatusesCompletedEventArgs e);
 
     /// <remarks/>
@@ -1533,7 +1525,6 @@ namespace Branonor.QACompleteApi.QACompleteSoapService
 
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3761.0")]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
     public delegate void Bugs_LoadCompletedEventHandler(object sender, Bugs_LoadCompletedEventArgs e);
 
     /// <remarks/>
@@ -1558,7 +1549,6 @@ namespace Branonor.QACompleteApi.QACompleteSoapService
 
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3761.0")]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
     public delegate void Bugs_AddCompletedEventHandler(object sender, Bugs_AddCompletedEventArgs e);
 
     /// <remarks/>
@@ -1590,7 +1580,6 @@ namespace Branonor.QACompleteApi.QACompleteSoapService
 
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3761.0")]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
     public delegate void Bugs_LoadByCriteriaCompletedEventHandler(object sender, Bugs_LoadByCriteriaCompletedEventArgs e);
 
     /// <remarks/>
@@ -1615,7 +1604,6 @@ namespace Branonor.QACompleteApi.QACompleteSoapService
 
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3761.0")]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
     public delegate void Attachments_GetAttachmentsListCompletedEventHandler(object sender, Attachments_GetAttachmentsListCompletedEventArgs e);
 
     /// <remarks/>
@@ -1640,7 +1628,6 @@ namespace Branonor.QACompleteApi.QACompleteSoapService
 
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3761.0")]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
     public delegate void Attachments_GetAttachmentCompletedEventHandler(object sender, Attachments_GetAttachmentCompletedEventArgs e);
 
     /// <remarks/>
@@ -1665,7 +1652,6 @@ namespace Branonor.QACompleteApi.QACompleteSoapService
 
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3761.0")]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
     public delegate void Attachments_AddCompletedEventHandler(object sender, Attachments_AddCompletedEventArgs e);
 
     /// <remarks/>
@@ -1697,7 +1683,6 @@ namespace Branonor.QACompleteApi.QACompleteSoapService
 
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3761.0")]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
     public delegate void Folders_LoadCompletedEventHandler(object sender, Folders_LoadCompletedEventArgs e);
 
     /// <remarks/>
@@ -1722,7 +1707,6 @@ namespace Branonor.QACompleteApi.QACompleteSoapService
 
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3761.0")]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
     public delegate void Folders_AddCompletedEventHandler(object sender, Folders_AddCompletedEventArgs e);
 
     /// <remarks/>
@@ -1754,7 +1738,6 @@ namespace Branonor.QACompleteApi.QACompleteSoapService
 
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3761.0")]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
     public delegate void Folders_LoadByCriteriaCompletedEventHandler(object sender, Folders_LoadByCriteriaCompletedEventArgs e);
 
     /// <remarks/>

@@ -6,38 +6,7 @@ namespace Branonor.QACompleteApi.QACompleteSoapService {
     using System.Web.Services;
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="WSHttpBinding_IServiceSoap", Namespace="http://www.pragmaticsw.com/")]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(Custom))]
     public partial class ServiceSoapSyncReply : System.Web.Services.Protocols.SoapHttpClientProtocol {
-        
-        private System.Threading.SendOrPostCallback TestConfigurations_AddOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback TestConfigurations_UpdateOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback TestConfigurations_LoadByCriteriaOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback TestRunItems_UpdateOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback TestRunItems_LoadOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback TestRunItems_LoadByCriteriaOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback TestRunResults_LoadOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback TestRunResults_LoadByCriteriaOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback TestRunResults_UpdateOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback TestRuns_AddOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback TestRuns_UpdateOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback TestRuns_LoadOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback TestRuns_LoadByCriteriaOperationCompleted;
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.pragmaticsw.com/TestConfigurations_Add", RequestNamespace="http://www.pragmaticsw.com/", ResponseNamespace="http://www.pragmaticsw.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]

@@ -610,5 +610,25 @@ namespace Branonor.QACompleteApi.QACompleteSoapService {
             object[] results = this.Invoke("GetVersion", new object[0]);
             return ((string)(results[0]));
         }
+        
+        /// <remarks/>
+        public void GetVersionAsync() {
+            this.GetVersionAsync(null);
+        }
+        
+        /// <remarks/>
+        public void GetVersionAsync(object userState) {
+            if ((this.GetVersionOperationCompleted == null)) {
+                this.GetVersionOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetVersionOperationCompleted);
+            }
+            this.InvokeAsync("GetVersion", new object[0], this.GetVersionOperationCompleted, userState);
+        }
+        
+        private void OnGetVersionOperationCompleted(object arg) {
+            if ((this.GetVersionCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.GetVersionCompleted(this, new GetVersionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
     }
 }

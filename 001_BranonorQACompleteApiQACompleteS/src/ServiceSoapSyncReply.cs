@@ -261,6 +261,19 @@ namespace Branonor.QACompleteApi.QACompleteSoapService {
             }
         }
         
+        private bool IsLocalFileSystemWebService(string url) {
+            if (((url == null) 
+                        || (url == string.Empty))) {
+                return false;
+            }
+            System.Uri wsUri = new System.Uri(url);
+            if (((wsUri.Port >= 1024) 
+                        && (string.Compare(wsUri.Host, "localHost", System.StringComparison.OrdinalIgnoreCase) == 0))) {
+                return true;
+            }
+            return false;
+        }
+        
         public event Audits_AddCompletedEventHandler Audits_AddCompleted;
         
         public event Audits_LoadElevatedCompletedEventHandler Audits_LoadElevatedCompleted;

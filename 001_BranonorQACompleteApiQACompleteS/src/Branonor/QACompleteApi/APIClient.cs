@@ -505,6 +505,30 @@ namespace Branonor.QACompleteApi
         }
 
         /// <summary>
+        /// Loads the custom field definitions (FieldName, FieldType) of one entity, such as "Tests",
+        /// through the SOAP service, with the same sign-in and header set-up as GetAttachments.
+        /// </summary>
+        public QACompleteSoapService.CustomField[] GetCustomFields(int projectId, string entityCode)
+        {
+            QACompleteSoapService.ServiceSoapSyncReply service = new QACompleteSoapService.ServiceSoapSyncReply();
+            service.Url = m_url + SOAP_API_LOCATION_ON_PREM;
+            QACompleteSoapService.LoginInfo loginInfo = service.GetLoginInfo("", m_user, m_password);
+
+            //Populate the Authentication header for the service
+            QACompleteSoapService.AuthenticationData authentication = new QACompleteSoapService.AuthenticationData();
+            authentication.AppCode = loginInfo.AppCode;
+            authentication.UserId = loginInfo.UserId;
+            authentication.UserIdSpecified = true;
+            authentication.PassCode = m_password;
+            authentication.ProjId = projectId;
+            authentication.ProjIdSpecified = true;
+            authentication.DeptId = loginInfo.DeptId;
+            authentication.DeptIdSpecified = true;
+
+            return service.CustomFields_Load(authentication, entityCode);
+        }
+
+        /// <summary>
         /// Notes are addressed by project, entity code and entity id, for example
         /// "/projects/7/Tests/42/notes".
         /// </summary>
