@@ -1,0 +1,37 @@
+using System.Net;
+using System.Net.Security;
+using System.Security.Cryptography.X509Certificates;
+
+namespace Branonor.SpiraTest.AddOns.QACompleteImporter
+{
+    /// <summary>
+    /// Makes the certificate of the Spira server accepted even when it is self-signed
+    /// </summary>
+    public class PermissiveCertificatePolicy
+    {
+        private static PermissiveCertificatePolicy currentPolicy;
+        private readonly string subjectName;
+
+        private PermissiveCertificatePolicy(string subjectName)
+        {
+            this.subjectName = subjectName;
+            ServicePointManager.ServerCertificateValidationCallback += RemoteCertificateValidate;
+        }
+
+        /// <summary>
+        /// Accepts the certificates whose subject is the given name, or any certificate when the name is empty
+        /// </summary>
+        public static void Enact(string subjectName)
+        {
+            if (currentPolicy == null)
+            {
+                currentPolicy = new PermissiveCertificatePolicy(subjectName);
+            }
+        }
+
+        private bool RemoteCertificateValidate(object sender, X509Certificate certificate, X509Chain chain, SslPolicyErrors errors)
+        {
+            return errors == SslPolicyErrors.None || string.IsNullOrEmpty(subjectName) || (certificate != null && certificate.Subject == subjectName);
+        }
+    }
+}
