@@ -7,20 +7,26 @@ using StandIns;
 namespace QACompleteImporter.Tests
 {
     /// <summary>
-    /// Starts the QAComplete stand-in on a free localhost port with the data a test gives it.
+    /// Starts the QAComplete and Spira stand-ins on free localhost ports with the data a test gives it.
     /// </summary>
     public sealed class StandIn : IDisposable
     {
         private readonly QACompleteServer qaComplete;
+        public readonly SpiraServer Spira;
 
         public StandIn(JObject data)
         {
             QACompleteUrl = "http://localhost:" + FreePort() + "/";
             qaComplete = new QACompleteServer(data, QACompleteUrl);
             qaComplete.Start();
+            SpiraUrl = "http://localhost:" + FreePort();
+            Spira = new SpiraServer((JObject)data["spira"], SpiraUrl + "/");
+            Spira.Start();
         }
 
         public string QACompleteUrl { get; private set; }
+
+        public string SpiraUrl { get; private set; }
 
         public static int FreePort()
         {
@@ -34,6 +40,7 @@ namespace QACompleteImporter.Tests
         public void Dispose()
         {
             qaComplete.Dispose();
+            Spira.Dispose();
         }
     }
 }

@@ -4,13 +4,14 @@ namespace QACompleteImporter.Tests
 {
     /// <summary>
     /// The data the tests give the stand-ins: one QAComplete project with users, custom fields,
-    /// folders, test cases, notes and attachments, and an empty second project.
+    /// folders, test cases, notes and attachments, an empty second project, and the Spira login.
     /// </summary>
     public static class TestData
     {
         public static JObject QAComplete()
         {
             return JObject.Parse(@"{
+  'spira': { 'user_name': 'admin', 'password': 'spira-pw', 'test_case_priorities': [ 'High', 'Low' ], 'test_case_types': [ 'Functional' ] },
   'app_code': 'APP', 'dept_id': 7,
   'users': [
     { 'id': 1, 'email': 'ann@test.org', 'password': 'ann-pw', 'first_name': 'Ann', 'last_name': 'Ames', 'is_active': true, 'company_name': 'QA' },
