@@ -28,7 +28,7 @@ namespace QACompleteImporter.Tests
 
         public string SpiraUrl { get; private set; }
 
-        public static int FreePort()
+        private static int FreePort()
         {
             TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
             listener.Start();
