@@ -21,11 +21,13 @@ namespace StandIns
 
         private readonly JObject data;
         private readonly HttpListener listener = new HttpListener();
+        private readonly string soapPath;
 
         public QACompleteServer(JObject data, string url)
         {
             this.data = data;
             listener.Prefixes.Add(url);
+            soapPath = new Uri(url).AbsolutePath + "psws/psws.asmx";
         }
 
         public void Start()
@@ -60,7 +62,7 @@ namespace StandIns
         {
             try
             {
-                if (context.Request.Url.AbsolutePath.EndsWith("/psws/psws.asmx"))
+                if (context.Request.Url.AbsolutePath == soapPath)
                 {
                     HandleSoap(context);
                 }

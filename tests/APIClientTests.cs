@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using System.Text;
 using System.Threading;
+using System.Threading.Tasks;
 using Branonor.QACompleteApi;
 using Branonor.QACompleteApi.QACompleteSoapService;
 using Newtonsoft.Json.Linq;
@@ -91,13 +92,49 @@ namespace QACompleteImporter.Tests
             }
         }
 
+        private class BinaryClient : APIClient
+        {
+            public BinaryClient(string baseUrl) : base(baseUrl)
+            {
+            }
+
+            public byte[] Read(string uri, long size)
+            {
+                return SendBinaryGet(uri, size);
+            }
+        }
+
+        [Fact]
+        public void SendBinaryGet_ReleasesTheConnectionOnSuccessAndOnError()
+        {
+            using (StandIn standIn = new StandIn(data))
+            {
+                BinaryClient api = new BinaryClient(standIn.QACompleteUrl);
+                api.User = "ann@test.org";
+                foreach (string password in new[] { "ann-pw", "wrong", "ann-pw", "wrong", "ann-pw" })
+                {
+                    api.Password = password;
+                    Task<byte[]> read = Task.Run(() => api.Read("/v1/projects", 1));
+                    Assert.True(((IAsyncResult)read).AsyncWaitHandle.WaitOne(TimeSpan.FromSeconds(20)), "No connection was free");
+                    if (password == "wrong")
+                    {
+                        Assert.Equal("QAComplete API returned HTTP 401 (No additional error message received)", read.Exception.InnerException.Message);
+                    }
+                    else
+                    {
+                        Assert.Equal("{", Encoding.UTF8.GetString(read.Result));
+                    }
+                }
+            }
+        }
+
         [Fact]
         public void GetLoginInfoAsync_RaisesCompletedWithTheLoginInfo()
         {
             using (StandIn standIn = new StandIn(data))
             {
                 ServiceSoapSyncReply service = new ServiceSoapSyncReply();
-                service.Url = standIn.QACompleteUrl + "/rest-api/service/api/psws/psws.asmx";
+                service.Url = standIn.QACompleteUrl + "psws/psws.asmx";
                 GetLoginInfoCompletedEventArgs completed = null;
                 ManualResetEvent done = new ManualResetEvent(false);
                 service.GetLoginInfoCompleted += (sender, e) => { completed = e; done.Set(); };

@@ -13,6 +13,7 @@ namespace Branonor.QACompleteApi
         string m_user;
         string m_password;
         string m_url;
+        string m_base_url;
 
         private const string REST_API_LOCATION = "/rest-api/service/api";
         private const string SOAP_API_LOCATION_ON_PREM = "/psws/psws.asmx";
@@ -20,11 +21,9 @@ namespace Branonor.QACompleteApi
 
         public APIClient(string base_url)
         {
-            if (!base_url.EndsWith("/"))
-            {
-                base_url += "/";
-            }
-            m_url = base_url + REST_API_LOCATION;
+            // The locations start with "/", so the base address is kept without a trailing one
+            m_base_url = base_url.TrimEnd('/');
+            m_url = m_base_url + REST_API_LOCATION;
         }
 
         public string User
@@ -71,26 +70,28 @@ namespace Branonor.QACompleteApi
             }
 
             //Read the response up to the expected size
-            Stream stream = res.GetResponseStream();
-            // The buffer is always exactly size bytes; if the stream ends early the tail stays
-            // zero, and bytes beyond size are never read.
-            byte[] buffer = new byte[size];
-            int nextByte = stream.ReadByte();
-            // Reading is one byte at a time and stops at whichever comes first, end of stream or
-            // size bytes.
-            for (long position = 0; nextByte != -1 && position < size; position++)
+            using (Stream stream = res.GetResponseStream())
             {
-                buffer[position] = (byte)nextByte;
-                nextByte = stream.ReadByte();
+                // The buffer is always exactly size bytes; if the stream ends early the tail stays
+                // zero, and bytes beyond size are never read.
+                byte[] buffer = new byte[size];
+                int nextByte = stream.ReadByte();
+                // Reading is one byte at a time and stops at whichever comes first, end of stream or
+                // size bytes.
+                for (long position = 0; nextByte != -1 && position < size; position++)
+                {
+                    buffer[position] = (byte)nextByte;
+                    nextByte = stream.ReadByte();
+                }
+                // Only the status code is reported here because the body has been read into the buffer
+                // as binary rather than parsed for an error message.
+                if (ex != null)
+                {
+                    string error = "No additional error message received";
+                    throw new APIException(string.Format("QAComplete API returned HTTP {0} ({1})", (int)res.StatusCode, error));
+                }
+                return buffer;
             }
-            // Only the status code is reported here because the body has been read into the buffer
-            // as binary rather than parsed for an error message.
-            if (ex != null)
-            {
-                string error = "No additional error message received";
-                throw new APIException(string.Format("QAComplete API returned HTTP {0} ({1})", (int)res.StatusCode, error));
-            }
-            return buffer;
         }
 
         protected object SendPost(string uri, object data, string version)
@@ -120,7 +121,10 @@ namespace Branonor.QACompleteApi
                 if (data != null)
                 {
                     byte[] bytes = Encoding.UTF8.GetBytes(Newtonsoft.Json.JsonConvert.SerializeObject(data));
-                    req.GetRequestStream().Write(bytes, 0, bytes.Length);
+                    using (Stream requestStream = req.GetRequestStream())
+                    {
+                        requestStream.Write(bytes, 0, bytes.Length);
+                    }
                 }
             }
             Exception ex = null;
@@ -480,8 +484,8 @@ namespace Branonor.QACompleteApi
             // Each call builds a new SOAP client and signs in again, so every attachment request
             // costs an extra GetLoginInfo round trip.
             QACompleteSoapService.ServiceSoapSyncReply service = new QACompleteSoapService.ServiceSoapSyncReply();
-            // The SOAP path is appended to m_url, which already ends with the REST location.
-            service.Url = m_url + SOAP_API_LOCATION_ON_PREM;
+            // The SOAP service sits at the server's base address, beside the REST location.
+            service.Url = m_base_url + SOAP_API_LOCATION_ON_PREM;
             // The login reply provides the application code, user id and department id that the
             // authentication header needs alongside the password.
             QACompleteSoapService.LoginInfo loginInfo = service.GetLoginInfo("", m_user, m_password);
@@ -511,7 +515,7 @@ namespace Branonor.QACompleteApi
         public QACompleteSoapService.CustomField[] GetCustomFields(int projectId, string entityCode)
         {
             QACompleteSoapService.ServiceSoapSyncReply service = new QACompleteSoapService.ServiceSoapSyncReply();
-            service.Url = m_url + SOAP_API_LOCATION_ON_PREM;
+            service.Url = m_base_url + SOAP_API_LOCATION_ON_PREM;
             QACompleteSoapService.LoginInfo loginInfo = service.GetLoginInfo("", m_user, m_password);
 
             //Populate the Authentication header for the service
@@ -586,7 +590,7 @@ namespace Branonor.QACompleteApi
         public byte[] DownloadAttachment(int projectId, int attachmentId)
         {
             QACompleteSoapService.ServiceSoapSyncReply service = new QACompleteSoapService.ServiceSoapSyncReply();
-            service.Url = m_url + SOAP_API_LOCATION_ON_PREM;
+            service.Url = m_base_url + SOAP_API_LOCATION_ON_PREM;
             QACompleteSoapService.LoginInfo loginInfo = service.GetLoginInfo("", m_user, m_password);
 
             //Populate the Authentication header for the service
