@@ -34,10 +34,14 @@ namespace StandIns
         public readonly List<RemoteDocument> Documents = new List<RemoteDocument>();
         public readonly Dictionary<int, byte[]> DocumentData = new Dictionary<int, byte[]>();
 
-        /// <param name="spira">The "spira" section of the data: user_name, password, test_case_priorities, test_case_types</param>
+        /// <param name="spira">The "spira" section of the data: user_name, password, test_case_priorities, test_case_types, and the user names the server already has (users, optional)</param>
         public SpiraServer(JObject spira, string url)
         {
             this.spira = spira;
+            foreach (JToken userName in spira["users"] ?? new JArray())
+            {
+                Users.Add(new RemoteUser { UserId = NextId("user"), UserName = (string)userName });
+            }
             host = new ServiceHost(this, new Uri(url));
             BasicHttpBinding binding = new BasicHttpBinding { MaxReceivedMessageSize = int.MaxValue, MaxBufferSize = int.MaxValue };
             binding.ReaderQuotas.MaxArrayLength = int.MaxValue;
@@ -121,6 +125,10 @@ namespace StandIns
         public RemoteUser User_Create(RemoteCredentials credentials, RemoteUser remoteUser, string password, string passwordQuestion, string passwordAnswer, int projectId, int projectRoleId)
         {
             Log("User_Create", new { remoteUser, passwordQuestion, passwordAnswer, projectId, projectRoleId });
+            if (Users.Any(u => u.UserName == remoteUser.UserName))
+            {
+                throw new FaultException("The user name " + remoteUser.UserName + " is already in use");
+            }
             remoteUser.UserId = NextId("user");
             Users.Add(remoteUser);
             return remoteUser;

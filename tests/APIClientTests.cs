@@ -53,7 +53,7 @@ namespace QACompleteImporter.Tests
             {
                 APIClient api = Client(standIn);
 
-                Assert.Equal(new[] { "Custom001", "Custom002", "Custom003", "Title" },
+                Assert.Equal(new[] { "Custom001", "Custom002", "Custom003", "Custom004", "Custom005", "Custom006", "Custom007", "Title" },
                     api.GetProjectMetaData(1, "Tests").Select(m => (string)m["name"]));
                 Assert.Equal(new[] { "ann@test.org", "ben@test.org" }, api.GetProjectUsers(1).Select(u => (string)u["email"]));
 

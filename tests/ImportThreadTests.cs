@@ -2,7 +2,10 @@ using System;
 using System.Configuration;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Security;
 using System.Reflection;
+using System.ServiceModel;
 using System.Text;
 using System.Threading;
 using System.Windows.Forms;
@@ -30,9 +33,14 @@ namespace QACompleteImporter.Tests
         public string Status;
         public int Step;
 
-        public ImportRun(bool users = true, bool attachments = true, string spiraPassword = "spira-pw")
+        public ImportRun(bool users = true, bool attachments = true, string spiraPassword = "spira-pw", Action<JObject> changeData = null)
         {
-            standIn = new StandIn(TestData.QAComplete());
+            JObject data = TestData.QAComplete();
+            if (changeData != null)
+            {
+                changeData(data);
+            }
+            standIn = new StandIn(data);
             Settings.Default.QACompleteUrl = standIn.QACompleteUrl;
             Settings.Default.QACompleteUserName = "ann@test.org";
             Settings.Default.QACompletePassword = "ann-pw";
@@ -158,6 +166,13 @@ namespace QACompleteImporter.Tests
             Assert.False(run.Spira.Users[1].Active);
             Assert.Equal(run.UserId("ann@test.org"), run.TestCase("First").AuthorId);
             Assert.Equal(run.UserId("ben@test.org"), run.TestCase("First").OwnerId);
+
+            //A user name that Spira already has is refused; the users after it are still imported
+            using (ImportRun taken = new ImportRun(changeData: data => data["spira"]["users"] = new JArray("ann@test.org")))
+            {
+                Assert.Null(taken.TestCase("First").AuthorId);
+                Assert.Equal(taken.UserId("ben@test.org"), taken.TestCase("First").OwnerId);
+            }
         }
 
         [Fact]
@@ -194,6 +209,10 @@ namespace QACompleteImporter.Tests
             Assert.Equal("300", run.Value(first, "QAComplete Test Case ID").StringValue);
             Assert.Equal(run.ListValueId("QAComplete Execution Types", "Automated"), run.Value(first, "Execution Type").IntegerValue);
             Assert.Equal(run.ListValueId("QAComplete Execution Types", "Manual"), run.Value(second, "Execution Type").IntegerValue);
+            Assert.Equal(new DateTime(2026, 3, 4), run.Value(first, "Due").DateTimeValue);
+            Assert.True(run.Value(first, "Signed Off").BooleanValue);
+            Assert.Equal(run.UserId("ben@test.org"), run.Value(first, "Reviewer").IntegerValue);
+            Assert.Equal(new[] { run.ListValueId("Custom007", "Chrome"), run.ListValueId("Custom007", "Firefox") }, run.Value(first, "Browsers").IntegerListValue);
         }
 
         [Fact]
@@ -220,7 +239,15 @@ namespace QACompleteImporter.Tests
             Assert.Equal((int)Artifact.ArtifactType.TestCase, plan.AttachedArtifacts.Single().ArtifactTypeId);
             Assert.Equal(run.UserId("ann@test.org"), plan.AuthorId);
             Assert.Equal("plan text", Encoding.UTF8.GetString(run.Spira.DocumentData[(int)plan.AttachmentId]));
-            Assert.Equal(new[] { "plan.txt", "other.txt" }, run.Spira.Documents.Select(d => d.FilenameOrUrl));
+            Assert.Equal(new[] { "plan.txt", "notes.txt", "other.txt" }, run.Spira.Documents.Select(d => d.FilenameOrUrl));
+        }
+
+        [Fact]
+        public void HttpsSpiraUrl_KeepsTheCertificateCheck()
+        {
+            new ImportThread(null, 1).ConfigureBinding(new BasicHttpBinding(), new Uri("https://localhost/"));
+            RemoteCertificateValidationCallback check = ServicePointManager.ServerCertificateValidationCallback;
+            Assert.True(check == null || !check(null, null, null, SslPolicyErrors.RemoteCertificateChainErrors));
         }
 
         [Fact]

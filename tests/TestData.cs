@@ -24,11 +24,19 @@ namespace QACompleteImporter.Tests
         { 'name': 'Custom001', 'caption': 'Colour', 'field_type': 'Custom', 'allowed_values': [ { 'key': 'r', 'value': 'Red' }, { 'key': 'g', 'value': 'Green' } ] },
         { 'name': 'Custom002', 'caption': 'Ticket', 'field_type': 'Custom' },
         { 'name': 'Custom003', 'caption': 'Weight', 'field_type': 'Custom' },
+        { 'name': 'Custom004', 'caption': 'Due', 'field_type': 'Custom' },
+        { 'name': 'Custom005', 'caption': 'Signed Off', 'field_type': 'Custom' },
+        { 'name': 'Custom006', 'caption': 'Reviewer', 'field_type': 'Custom' },
+        { 'name': 'Custom007', 'caption': 'Browsers', 'field_type': 'Custom', 'allowed_values': [ { 'key': 'c', 'value': 'Chrome' }, { 'key': 'f', 'value': 'Firefox' } ] },
         { 'name': 'Title', 'caption': 'Title', 'field_type': 'Text' } ] },
       'custom_fields': { 'Tests': [
         { 'FieldName': 'Colour', 'FieldType': 'Look Up' },
         { 'FieldName': 'Ticket', 'FieldType': 'Text' },
         { 'FieldName': 'Weight', 'FieldType': 'Numeric' },
+        { 'FieldName': 'Due', 'FieldType': 'Date' },
+        { 'FieldName': 'Signed Off', 'FieldType': 'Yes / No' },
+        { 'FieldName': 'Reviewer', 'FieldType': 'Users-Project Members' },
+        { 'FieldName': 'Browsers', 'FieldType': 'Multiselect' },
         { 'FieldName': 'Title', 'FieldType': 'Text' } ] },
       'folders': { 'Tests': [
         { 'id': 20, 'folder_name': 'Root', 'full_folder_name': 'Root', 'parent_id': 0 },
@@ -37,7 +45,9 @@ namespace QACompleteImporter.Tests
         { 'id': 300, 'title': 'First', 'description': 'First case', 'status': 'Approved', 'test_type': 'Functional', 'priority': 'High',
           'owner_user_id': 1, 'assignee_user_id': 2, 'folder_id': 21, 'execution_type': 'Automated',
           'custom_fields': [ { 'Id': 'Custom001', 'Name': 'Colour', 'Value': 'g' }, { 'Id': 'Custom002', 'Name': 'Ticket', 'Value': 'T-9' },
-                             { 'Id': 'Custom003', 'Name': 'Weight', 'Value': '2.5' } ],
+                             { 'Id': 'Custom003', 'Name': 'Weight', 'Value': '2.5' }, { 'Id': 'Custom004', 'Name': 'Due', 'Value': '2026-03-04' },
+                             { 'Id': 'Custom005', 'Name': 'Signed Off', 'Value': 'Yes' }, { 'Id': 'Custom006', 'Name': 'Reviewer', 'Value': '2' },
+                             { 'Id': 'Custom007', 'Name': 'Browsers', 'Value': 'c,f' } ],
           'test_steps': [ { 'id': 900, 'step': 'Do it', 'expected_result': 'Done' }, { 'id': 901, 'step': '', 'expected_result': '' } ] },
         { 'id': 301, 'title': 'Second', 'status': 'Outdated', 'test_type': 'Load', 'priority': 'Urgent',
           'owner_user_id': 2, 'folder_id': 20, 'execution_type': 'Manual', 'custom_fields': [], 'test_steps': [] } ],
@@ -48,6 +58,7 @@ namespace QACompleteImporter.Tests
         { 'AttachmentId': 70, 'EntityCode': 'Tests', 'FKId': 300, 'AttachmentTypeCode': 'File', 'FileName': 'C:\\docs\\plan.txt', 'Title': 'Plan', 'UpdateUserId': 1, 'Content': 'plan text' },
         { 'AttachmentId': 71, 'EntityCode': 'Tests', 'FKId': 300, 'AttachmentTypeCode': 'URL', 'FileName': 'http://wiki.test.org/x', 'Title': 'Wiki' },
         { 'AttachmentId': 72, 'EntityCode': 'TestSteps', 'FKId': 900, 'AttachmentTypeCode': 'File', 'FileName': 'C:\\docs\\step.txt', 'Title': 'Step file', 'Content': 'step text' },
+        { 'AttachmentId': 74, 'EntityCode': 'Tests', 'FKId': 301, 'AttachmentTypeCode': 'File', 'FileName': 'notes.txt', 'Title': 'Notes', 'Content': 'notes' },
         { 'AttachmentId': 73, 'EntityCode': 'Tests', 'FKId': 301, 'AttachmentTypeCode': 'File', 'FileName': 'C:\\docs\\other.txt', 'Title': 'Other', 'Content': 'other' } ] },
     { 'id': 2, 'proj_name': 'Empty', 'dept_name': 'None', 'user_ids': [ 1 ] }
   ]

@@ -94,7 +94,7 @@ namespace Branonor.SpiraTest.AddOns.QACompleteImporter
                 httpBinding.Security.Mode = BasicHttpSecurityMode.Transport;
                 httpBinding.Security.Transport.ClientCredentialType = HttpClientCredentialType.None;
 
-                //Handle cases where our Spira server is using a self-signed certificate.
+                //A self-signed certificate of the Spira server is accepted only once this machine trusts it.
                 PermissiveCertificatePolicy.Enact("");
             }
             else
@@ -366,42 +366,49 @@ namespace Branonor.SpiraTest.AddOns.QACompleteImporter
                     foreach (JObject metadataObj in qaCompleteObjects)
                     {
                         int qaCompleteUserId = metadataObj["id"].Value<int>();
-                        string username = metadataObj["email"].Value<string>();
-                        string firstName = metadataObj["first_name"].Value<string>();
-                        string lastName = metadataObj["last_name"].Value<string>();
-                        string emailAddress = metadataObj["email"].Value<string>();
-                        bool isActive = metadataObj["is_active"].Value<bool>();
-
-                        //The user department might not exist, so check
-                        string userDepartment = null;
-                        if (metadataObj["company_name"] != null)
+                        try
                         {
-                            userDepartment = metadataObj["company_name"].Value<string>();
-                        }
+                            string username = metadataObj["email"].Value<string>();
+                            string firstName = metadataObj["first_name"].Value<string>();
+                            string lastName = metadataObj["last_name"].Value<string>();
+                            string emailAddress = metadataObj["email"].Value<string>();
+                            bool isActive = metadataObj["is_active"].Value<bool>();
 
-                        if (Settings.Default.Users)
+                            //The user department might not exist, so check
+                            string userDepartment = null;
+                            if (metadataObj["company_name"] != null)
+                            {
+                                userDepartment = metadataObj["company_name"].Value<string>();
+                            }
+
+                            if (Settings.Default.Users)
+                            {
+                                RemoteUser userRow = new RemoteUser();
+
+                                userRow.FirstName = firstName;
+                                userRow.LastName = lastName;
+                                userRow.UserName = username;
+                                userRow.EmailAddress = emailAddress;
+                                userRow.Active = isActive;
+                                userRow.Approved = true;
+                                userRow.Department = userDepartment;
+                                userRow.Admin = false;
+
+                                userId = (int)spiraClient.User_Create(credentials,
+                                                                    userRow, Utils.GeneratePassword(),
+                                                                    "What was my default email address?",
+                                                                    emailAddress,
+                                                                    newProjectId,
+                                                                    PROJECT_ROLE_ID).UserId;           //Manager
+                            }
+
+                            //Store the mapping
+                            usersMapping.Add(qaCompleteUserId, userId);
+                        }
+                        catch (Exception exception)
                         {
-                            RemoteUser userRow = new RemoteUser();
-
-                            userRow.FirstName = firstName;
-                            userRow.LastName = lastName;
-                            userRow.UserName = username;
-                            userRow.EmailAddress = emailAddress;
-                            userRow.Active = isActive;
-                            userRow.Approved = true;
-                            userRow.Department = userDepartment;
-                            userRow.Admin = false;
-
-                            userId = (int)spiraClient.User_Create(credentials,
-                                                                userRow, Utils.GeneratePassword(),
-                                                                "What was my default email address?",
-                                                                emailAddress,
-                                                                newProjectId,
-                                                                PROJECT_ROLE_ID).UserId;           //Manager
+                            streamWriter.WriteLine("Skipping QAComplete user " + qaCompleteUserId + " due to error: " + exception.Message);
                         }
-
-                        //Store the mapping
-                        usersMapping.Add(qaCompleteUserId, userId);
                     }
                 }
             }
@@ -850,6 +857,69 @@ namespace Branonor.SpiraTest.AddOns.QACompleteImporter
                                     streamWriter.WriteLine($"Warning: Did not set a value for custom field '{caption}' on case {qaCompleteId} because no mapped value for {hashKey}!");
                                 }
                             }
+
+                            // Custom multi-list mapping, the value holds the chosen keys separated by commas
+                            if (custProp.CustomPropertyTypeId == (int)Utils.CustomPropertyTypeEnum.MultiList && !string.IsNullOrEmpty(val))
+                            {
+                                List<int> mappedCustomValues = new List<int>();
+                                foreach (string key in val.Split(','))
+                                {
+                                    string hashKey = custProp.PropertyNumber.ToString() + "_" + key.Trim();
+                                    if (tc_customFieldValueMapping.ContainsKey(hashKey))
+                                    {
+                                        mappedCustomValues.Add(tc_customFieldValueMapping[hashKey]);
+                                    }
+                                    else
+                                    {
+                                        streamWriter.WriteLine($"Warning: Did not set a value for custom field '{caption}' on case {qaCompleteId} because no mapped value for {hashKey}!");
+                                    }
+                                }
+                                testCaseCustomProperties.Add(new RemoteArtifactCustomProperty()
+                                {
+                                    PropertyNumber = custProp.PropertyNumber,
+                                    IntegerListValue = mappedCustomValues.ToArray(),
+                                });
+                            }
+
+                            // Direct date mapping
+                            if (custProp.CustomPropertyTypeId == (int)Utils.CustomPropertyTypeEnum.Date)
+                            {
+                                DateTime val_date;
+                                bool is_date = DateTime.TryParse(val, out val_date);
+                                if (is_date)
+                                {
+                                    testCaseCustomProperties.Add(new RemoteArtifactCustomProperty()
+                                    {
+                                        PropertyNumber = custProp.PropertyNumber,
+                                        DateTimeValue = val_date,
+                                    });
+                                }
+                            }
+
+                            // Yes / No mapping
+                            if (custProp.CustomPropertyTypeId == (int)Utils.CustomPropertyTypeEnum.Boolean && (val == "Yes" || val == "No"))
+                            {
+                                testCaseCustomProperties.Add(new RemoteArtifactCustomProperty()
+                                {
+                                    PropertyNumber = custProp.PropertyNumber,
+                                    BooleanValue = (val == "Yes"),
+                                });
+                            }
+
+                            // User mapping, the value holds the QAComplete user id
+                            if (custProp.CustomPropertyTypeId == (int)Utils.CustomPropertyTypeEnum.User)
+                            {
+                                int val_user;
+                                bool is_user = Int32.TryParse(val, out val_user);
+                                if (is_user && usersMapping.ContainsKey(val_user))
+                                {
+                                    testCaseCustomProperties.Add(new RemoteArtifactCustomProperty()
+                                    {
+                                        PropertyNumber = custProp.PropertyNumber,
+                                        IntegerValue = usersMapping[val_user],
+                                    });
+                                }
+                            }
                         }
                     }
                 }
@@ -980,7 +1050,7 @@ namespace Branonor.SpiraTest.AddOns.QACompleteImporter
                             // For some reason if I try to import a full case file path QAC sucks and truncates it, so only use the parsed file name
                             string spiraFileName = filename;
                             Uri uriResult;
-                            bool result = Uri.TryCreate(filename, UriKind.RelativeOrAbsolute, out uriResult);
+                            bool result = Uri.TryCreate(filename, UriKind.Absolute, out uriResult);
                             if (result == true)
                             {
                                 spiraFileName = Path.GetFileName(uriResult.LocalPath);

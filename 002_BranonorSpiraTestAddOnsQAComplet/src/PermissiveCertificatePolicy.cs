@@ -5,7 +5,7 @@ using System.Security.Cryptography.X509Certificates;
 namespace Branonor.SpiraTest.AddOns.QACompleteImporter
 {
     /// <summary>
-    /// Makes the certificate of the Spira server accepted even when it is self-signed
+    /// Makes a self-signed certificate of the Spira server accepted when it carries a given subject name
     /// </summary>
     public class PermissiveCertificatePolicy
     {
@@ -19,7 +19,7 @@ namespace Branonor.SpiraTest.AddOns.QACompleteImporter
         }
 
         /// <summary>
-        /// Accepts the certificates whose subject is the given name, or any certificate when the name is empty
+        /// Accepts the certificates that this machine trusts, and those whose subject is the given name; an empty name adds none
         /// </summary>
         public static void Enact(string subjectName)
         {
@@ -31,7 +31,7 @@ namespace Branonor.SpiraTest.AddOns.QACompleteImporter
 
         private bool RemoteCertificateValidate(object sender, X509Certificate certificate, X509Chain chain, SslPolicyErrors errors)
         {
-            return errors == SslPolicyErrors.None || string.IsNullOrEmpty(subjectName) || (certificate != null && certificate.Subject == subjectName);
+            return errors == SslPolicyErrors.None || (!string.IsNullOrEmpty(subjectName) && certificate != null && certificate.Subject == subjectName);
         }
     }
 }

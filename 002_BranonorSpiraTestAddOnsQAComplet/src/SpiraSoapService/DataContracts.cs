@@ -213,6 +213,15 @@ namespace Branonor.SpiraTest.AddOns.QACompleteImporter.SpiraSoapService
 
         [System.Runtime.Serialization.DataMemberAttribute()]
         public decimal? DecimalValue { get; set; }
+
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public bool? BooleanValue { get; set; }
+
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.DateTime? DateTimeValue { get; set; }
+
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int[] IntegerListValue { get; set; }
     }
 
     [System.Runtime.Serialization.DataContractAttribute()]
