@@ -307,19 +307,19 @@ namespace Branonor.SpiraTest.AddOns.QACompleteImporter
                 // Onto the manual custom fields
                 // QAC Test Case Id
                 lastTestCaseCustomPropertyNumber++;
-                RemoteCustomProperty executionType = new RemoteCustomProperty();
-                executionType.Name = "QAComplete Test Case ID";
-                executionType.PropertyNumber = lastTestCaseCustomPropertyNumber;
+                RemoteCustomProperty test_case_id = new RemoteCustomProperty();
+                test_case_id.Name = "QAComplete Test Case ID";
+                test_case_id.PropertyNumber = lastTestCaseCustomPropertyNumber;
                 propertyNumber_testCaseId = lastTestCaseCustomPropertyNumber;
-                executionType.ProjectTemplateId = newProjectTemplateId;
-                executionType.CustomPropertyTypeId = (int)Utils.CustomPropertyTypeEnum.Text;
-                executionType.ArtifactTypeId = artifactTypeId;
-                int execTypeCustProp = (int)spiraClient.CustomProperty_AddDefinition(credentials, executionType, null).CustomPropertyId;
-                streamWriter.WriteLine(String.Format("Added Spira custom property {0} to store QAComplete Test Case ID field at position {1}", execTypeCustProp, propertyNumber_testCaseId));
+                test_case_id.ProjectTemplateId = newProjectTemplateId;
+                test_case_id.CustomPropertyTypeId = (int)Utils.CustomPropertyTypeEnum.Text;
+                test_case_id.ArtifactTypeId = artifactTypeId;
+                int testIdCustProp = (int)spiraClient.CustomProperty_AddDefinition(credentials, test_case_id, null).CustomPropertyId;
+                streamWriter.WriteLine(String.Format("Added Spira custom property {0} to store QAComplete Test Case ID field at position {1}", testIdCustProp, propertyNumber_testCaseId));
 
                 // Execution Type
                 lastTestCaseCustomPropertyNumber++;
-                RemoteCustomProperty test_case_id = new RemoteCustomProperty();
+                RemoteCustomProperty executionType = new RemoteCustomProperty();
 
                 RemoteCustomList execTypeCustomList = new RemoteCustomList();
                 execTypeCustomList.ProjectTemplateId = newProjectTemplateId;
@@ -330,7 +330,7 @@ namespace Branonor.SpiraTest.AddOns.QACompleteImporter
                 foreach (string executionTypeName in new List<string> { "Automated", "Manual" })
                 {
                     RemoteCustomListValue customValue = new RemoteCustomListValue();
-                    customValue.CustomPropertyListId = (int)executionTypeCustomListId;
+                    customValue.CustomPropertyListId = executionTypeCustomListId;
                     customValue.Name = executionTypeName;
                     customValue.Active = true;
                     int customValueId = (int)spiraClient.CustomProperty_AddCustomListValue(credentials, newProjectTemplateId, customValue).CustomPropertyValueId;
@@ -340,14 +340,14 @@ namespace Branonor.SpiraTest.AddOns.QACompleteImporter
                     }
                 }
 
-                test_case_id.Name = "Execution Type";
-                test_case_id.PropertyNumber = lastTestCaseCustomPropertyNumber;
+                executionType.Name = "Execution Type";
+                executionType.PropertyNumber = lastTestCaseCustomPropertyNumber;
                 propertyNumber_executionType = lastTestCaseCustomPropertyNumber;
-                test_case_id.ProjectTemplateId = newProjectTemplateId;
-                test_case_id.CustomPropertyTypeId = (int)Utils.CustomPropertyTypeEnum.List;
-                test_case_id.ArtifactTypeId = artifactTypeId;
-                int testIdCustProp = (int)spiraClient.CustomProperty_AddDefinition(credentials, test_case_id, executionTypeCustomListId).CustomPropertyId;
-                streamWriter.WriteLine(String.Format("Added Spira custom property {0} to store QAComplete Execution Type field at position {1}", testIdCustProp, propertyNumber_executionType));
+                executionType.ProjectTemplateId = newProjectTemplateId;
+                executionType.CustomPropertyTypeId = (int)Utils.CustomPropertyTypeEnum.List;
+                executionType.ArtifactTypeId = artifactTypeId;
+                int execTypeCustProp = (int)spiraClient.CustomProperty_AddDefinition(credentials, executionType, executionTypeCustomListId).CustomPropertyId;
+                streamWriter.WriteLine(String.Format("Added Spira custom property {0} to store QAComplete Execution Type field at position {1}", execTypeCustProp, propertyNumber_executionType));
             }
             catch (Exception exception)
             {
@@ -537,7 +537,7 @@ namespace Branonor.SpiraTest.AddOns.QACompleteImporter
                     // Status
                     if (testCase["status"] == null)
                     {
-                        newtestCase.TestCaseStatusId = 1;
+                        newtestCase.TestCaseStatusId = (int)Artifact.ArtifactTestCaseStatus.Draft;
                     }
                     else
                     {
@@ -761,7 +761,7 @@ namespace Branonor.SpiraTest.AddOns.QACompleteImporter
                 {
                     testCaseCustomProperties.Add(new RemoteArtifactCustomProperty()
                     {
-                        PropertyNumber = (int)propertyNumber_testCaseId,
+                        PropertyNumber = propertyNumber_testCaseId,
                         StringValue = qaCompleteId.ToString(),
                     });
                 }
@@ -775,8 +775,8 @@ namespace Branonor.SpiraTest.AddOns.QACompleteImporter
                         int mappedId = this.executionType2CustomValueMapping[execType];
                         testCaseCustomProperties.Add(new RemoteArtifactCustomProperty()
                         {
-                            PropertyNumber = (int)this.propertyNumber_executionType,
-                            IntegerValue = (int)mappedId
+                            PropertyNumber = this.propertyNumber_executionType,
+                            IntegerValue = mappedId
                         });
                     }
                 }
@@ -790,21 +790,20 @@ namespace Branonor.SpiraTest.AddOns.QACompleteImporter
                     {
                         JObject custom_field = (JObject)token;
 
-                        string caption = custom_field["Id"].Value<string>();
-                        string name = custom_field["Name"].Value<string>();
+                        string name = custom_field["Id"].Value<string>();
+                        string caption = custom_field["Name"].Value<string>();
                         string val = custom_field["Value"].Value<string>();
 
                         // Direct integer mapping
-                        if (tc_customFieldMapping.ContainsKey(caption))
+                        if (tc_customFieldMapping.ContainsKey(name))
                         {
                             // Get the original mapped field information, as well as setup the custom field for import
-                            RemoteCustomProperty custProp = tc_customFieldMapping[caption];
+                            RemoteCustomProperty custProp = tc_customFieldMapping[name];
 
                             if (custProp.CustomPropertyTypeId == (int)Utils.CustomPropertyTypeEnum.Integer)
                             {
                                 int val_int;
-                                bool is_int = Int32.TryParse(val, out val_int);
-                                if (is_int)
+                                if (Int32.TryParse(val, out val_int))
                                 {
                                     testCaseCustomProperties.Add(new RemoteArtifactCustomProperty()
                                     {
@@ -818,8 +817,7 @@ namespace Branonor.SpiraTest.AddOns.QACompleteImporter
                             if (custProp.CustomPropertyTypeId == (int)Utils.CustomPropertyTypeEnum.Decimal)
                             {
                                 decimal val_decimal;
-                                bool is_decimal = decimal.TryParse(val, out val_decimal);
-                                if (is_decimal)
+                                if (decimal.TryParse(val, out val_decimal))
                                 {
                                     testCaseCustomProperties.Add(new RemoteArtifactCustomProperty()
                                     {
@@ -854,7 +852,7 @@ namespace Branonor.SpiraTest.AddOns.QACompleteImporter
                                 }
                                 else
                                 {
-                                    streamWriter.WriteLine($"Warning: Did not set a value for custom field '{caption}' on case {qaCompleteId} because no mapped value for {hashKey}!");
+                                    streamWriter.WriteLine($"Warning: Did not set a value for custom field '{name}' on case {qaCompleteId} because no mapped value for {hashKey}!");
                                 }
                             }
 
@@ -871,7 +869,7 @@ namespace Branonor.SpiraTest.AddOns.QACompleteImporter
                                     }
                                     else
                                     {
-                                        streamWriter.WriteLine($"Warning: Did not set a value for custom field '{caption}' on case {qaCompleteId} because no mapped value for {hashKey}!");
+                                        streamWriter.WriteLine($"Warning: Did not set a value for custom field '{name}' on case {qaCompleteId} because no mapped value for {hashKey}!");
                                     }
                                 }
                                 testCaseCustomProperties.Add(new RemoteArtifactCustomProperty()
@@ -885,8 +883,7 @@ namespace Branonor.SpiraTest.AddOns.QACompleteImporter
                             if (custProp.CustomPropertyTypeId == (int)Utils.CustomPropertyTypeEnum.Date)
                             {
                                 DateTime val_date;
-                                bool is_date = DateTime.TryParse(val, out val_date);
-                                if (is_date)
+                                if (DateTime.TryParse(val, out val_date))
                                 {
                                     testCaseCustomProperties.Add(new RemoteArtifactCustomProperty()
                                     {
@@ -910,8 +907,7 @@ namespace Branonor.SpiraTest.AddOns.QACompleteImporter
                             if (custProp.CustomPropertyTypeId == (int)Utils.CustomPropertyTypeEnum.User)
                             {
                                 int val_user;
-                                bool is_user = Int32.TryParse(val, out val_user);
-                                if (is_user && usersMapping.ContainsKey(val_user))
+                                if (Int32.TryParse(val, out val_user) && usersMapping.ContainsKey(val_user))
                                 {
                                     testCaseCustomProperties.Add(new RemoteArtifactCustomProperty()
                                     {
@@ -1050,8 +1046,7 @@ namespace Branonor.SpiraTest.AddOns.QACompleteImporter
                             // For some reason if I try to import a full case file path QAC sucks and truncates it, so only use the parsed file name
                             string spiraFileName = filename;
                             Uri uriResult;
-                            bool result = Uri.TryCreate(filename, UriKind.Absolute, out uriResult);
-                            if (result == true)
+                            if (Uri.TryCreate(filename, UriKind.Absolute, out uriResult))
                             {
                                 spiraFileName = Path.GetFileName(uriResult.LocalPath);
                             }
@@ -1118,7 +1113,7 @@ namespace Branonor.SpiraTest.AddOns.QACompleteImporter
                 //Allow serialization of a large number of objects.
                 foreach (OperationDescription op in spiraClient.Endpoint.Contract.Operations)
                 {
-                    DataContractSerializerOperationBehavior dataContractBehavior = op.Behaviors.Find<DataContractSerializerOperationBehavior>() as DataContractSerializerOperationBehavior;
+                    DataContractSerializerOperationBehavior dataContractBehavior = op.Behaviors.Find<DataContractSerializerOperationBehavior>();
                     if (dataContractBehavior != null)
                     {
                         dataContractBehavior.MaxItemsInObjectGraph = int.MaxValue;
