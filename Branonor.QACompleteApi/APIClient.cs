@@ -87,8 +87,7 @@ namespace Branonor.QACompleteApi
                 // as binary rather than parsed for an error message.
                 if (ex != null)
                 {
-                    string error = "No additional error message received";
-                    throw new APIException(string.Format("QAComplete API returned HTTP {0} ({1})", (int)res.StatusCode, error));
+                    throw new APIException(string.Format("QAComplete API returned HTTP {0} ({1})", (int)res.StatusCode, "No additional error message received"));
                 }
                 return buffer;
             }
@@ -504,8 +503,7 @@ namespace Branonor.QACompleteApi
             authentication.DeptId = loginInfo.DeptId;
             authentication.DeptIdSpecified = true;
 
-            QACompleteSoapService.Attachment[] attachments = service.Attachments_GetAttachmentsList(authentication, entityCode, entityId, true);
-            return attachments;
+            return service.Attachments_GetAttachmentsList(authentication, entityCode, entityId, true);
         }
 
         /// <summary>

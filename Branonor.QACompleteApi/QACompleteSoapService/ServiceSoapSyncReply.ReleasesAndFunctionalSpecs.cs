@@ -1,4 +1,3 @@
-using Newtonsoft.Json;
 using System.ComponentModel;
 using System.Web.Services;
 using System.Web.Services.Protocols;
