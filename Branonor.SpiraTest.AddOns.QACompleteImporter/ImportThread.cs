@@ -654,27 +654,27 @@ namespace Branonor.SpiraTest.AddOns.QACompleteImporter
                     }
 
                     // Get comments
-                    List<JObject> qtComments = qaCompleteApi.GetTestCaseNotes(qaCompleteProjectId, testCaseId);
-                    if (qtComments != null)
+                    List<JObject> qaComments = qaCompleteApi.GetTestCaseNotes(qaCompleteProjectId, testCaseId);
+                    if (qaComments != null)
                     {
                         try
                         {
-                            foreach (JObject qtCommentNode in qtComments)
+                            foreach (JObject qaCommentNode in qaComments)
                             {
-                                string text = qtCommentNode["description"].Value<string>();
+                                string text = qaCommentNode["description"].Value<string>();
 
                                 // Non-nullables
                                 DateTime createdDate = DateTime.UtcNow;
-                                if (qtCommentNode["date_created"] != null)
+                                if (qaCommentNode["date_created"] != null)
                                 {
-                                    createdDate = qtCommentNode["date_created"].Value<DateTime>();
+                                    createdDate = qaCommentNode["date_created"].Value<DateTime>();
                                 }
 
                                 // Guy that created the comment
                                 int? commenterId = null;
-                                if (qtCommentNode["update_user_id"] != null)
+                                if (qaCommentNode["update_user_id"] != null)
                                 {
-                                    int? createUserId = qtCommentNode["update_user_id"].Value<int?>();
+                                    int? createUserId = qaCommentNode["update_user_id"].Value<int?>();
                                     if ((createUserId != null) && (usersMapping.ContainsKey((int)createUserId)))
                                     {
                                         commenterId = usersMapping[(int)createUserId];
@@ -690,7 +690,7 @@ namespace Branonor.SpiraTest.AddOns.QACompleteImporter
                                 spiraClient.TestCase_CreateComment(credentials, newProjectId, newComment);
                             }
 
-                            streamWriter.WriteLine("Added " + qtComments.Count + " comments to test case: " + testCaseId);
+                            streamWriter.WriteLine("Added " + qaComments.Count + " comments to test case: " + testCaseId);
                         }
                         catch (Exception exception)
                         {
